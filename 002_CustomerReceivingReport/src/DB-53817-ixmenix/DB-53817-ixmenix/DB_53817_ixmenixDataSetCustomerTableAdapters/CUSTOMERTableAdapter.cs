@@ -14,6 +14,97 @@ namespace ReportViewer.DB_53817_ixmenixDataSetCustomerTableAdapters {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class CUSTOMERTableAdapter : global::System.ComponentModel.Component {
         
+        private global::Npgsql.NpgsqlDataAdapter _adapter;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected internal global::Npgsql.NpgsqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitAdapter() {
+            global::Npgsql.NpgsqlConnection connection = new global::Npgsql.NpgsqlConnection(global::ReportViewer.Properties.Settings.Default.DB_53817_ixmenixConnectionString);
+            this._adapter = new global::Npgsql.NpgsqlDataAdapter();
+            this._adapter.InsertCommand = new global::Npgsql.NpgsqlCommand();
+            this._adapter.InsertCommand.Connection = connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO CUSTOMER (ACCT, ROUTE, NAME, ADDRESS1, ADDRESS2, CITY, STATE, ZIP, PHONE, NAMEB, " +
+                "ADDRESS1B, ADDRESS2B, CITYB, STATEB, ZIPB, PHONEB, CASH, MINIMUM, OPENDATE, STOP, LASTTRANS, CARD, " +
+                "DISCOUNT, CATAGORY, ACCOUNT, COMMENT, GANDL, BACCT, LASTTRAN, SPENT, ITEMS, TICKETS, LARGEST, TEST, " +
+                "CLHOTEL, DCLASS, BDATE, TAX, AROFF, DUE, LASTPAY, PAYAMT, WHOLESALE, PRIMEKEY, Z, YTDTOTAL, " +
+                "YTDTICKETS, STORE, ISACTIVE, LOYALTY, VIP, PRICELEVEL, DEPOSIT) VALUES ($1, $2, $3, $4, $5, $6, $7, " +
+                "$8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22, $23, $24, $25, $26, $27, " +
+                "$28, $29, $30, $31, $32, $33, $34, $35, $36, $37, $38, $39, $40, $41, $42, $43, $44, $45, $46, $47, " +
+                "$48, $49, $50, $51, $52, $53)";
+            for (int i = 0; (i < 53); i = (i + 1)) {
+                this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter());
+            }
+            this._adapter.UpdateCommand = new global::Npgsql.NpgsqlCommand();
+            this._adapter.UpdateCommand.Connection = connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE CUSTOMER SET ACCT = $1, ROUTE = $2, NAME = $3, ADDRESS1 = $4, ADDRESS2 = $5, CITY = $6, " +
+                "STATE = $7, ZIP = $8, PHONE = $9, NAMEB = $10, ADDRESS1B = $11, ADDRESS2B = $12, CITYB = $13, " +
+                "STATEB = $14, ZIPB = $15, PHONEB = $16, CASH = $17, MINIMUM = $18, OPENDATE = $19, STOP = $20, " +
+                "LASTTRANS = $21, CARD = $22, DISCOUNT = $23, CATAGORY = $24, ACCOUNT = $25, COMMENT = $26, " +
+                "GANDL = $27, BACCT = $28, LASTTRAN = $29, SPENT = $30, ITEMS = $31, TICKETS = $32, LARGEST = $33, " +
+                "TEST = $34, CLHOTEL = $35, DCLASS = $36, BDATE = $37, TAX = $38, AROFF = $39, DUE = $40, " +
+                "LASTPAY = $41, PAYAMT = $42, WHOLESALE = $43, PRIMEKEY = $44, Z = $45, YTDTOTAL = $46, " +
+                "YTDTICKETS = $47, STORE = $48, ISACTIVE = $49, LOYALTY = $50, VIP = $51, PRICELEVEL = $52, " +
+                "DEPOSIT = $53 WHERE ((($54 = 1 AND ACCT IS NULL) OR (ACCT = $55)) " +
+                "AND (($56 = 1 AND ROUTE IS NULL) OR (ROUTE = $57)) AND (($58 = 1 AND NAME IS NULL) OR (NAME = $59)) " +
+                "AND (($60 = 1 AND ADDRESS1 IS NULL) OR (ADDRESS1 = $61)) " +
+                "AND (($62 = 1 AND ADDRESS2 IS NULL) OR (ADDRESS2 = $63)) " +
+                "AND (($64 = 1 AND CITY IS NULL) OR (CITY = $65)) AND (($66 = 1 AND STATE IS NULL) OR (STATE = $67)) " +
+                "AND (($68 = 1 AND ZIP IS NULL) OR (ZIP = $69)) AND (($70 = 1 AND PHONE IS NULL) OR (PHONE = $71)) " +
+                "AND (($72 = 1 AND NAMEB IS NULL) OR (NAMEB = $73)) " +
+                "AND (($74 = 1 AND ADDRESS1B IS NULL) OR (ADDRESS1B = $75)) " +
+                "AND (($76 = 1 AND ADDRESS2B IS NULL) OR (ADDRESS2B = $77)) " +
+                "AND (($78 = 1 AND CITYB IS NULL) OR (CITYB = $79)) " +
+                "AND (($80 = 1 AND STATEB IS NULL) OR (STATEB = $81)) " +
+                "AND (($82 = 1 AND ZIPB IS NULL) OR (ZIPB = $83)) " +
+                "AND (($84 = 1 AND PHONEB IS NULL) OR (PHONEB = $85)) AND (CASH = $86) " +
+                "AND (($87 = 1 AND MINIMUM IS NULL) OR (MINIMUM = $88)) " +
+                "AND (($89 = 1 AND OPENDATE IS NULL) OR (OPENDATE = $90)) " +
+                "AND (($91 = 1 AND STOP IS NULL) OR (STOP = $92)) " +
+                "AND (($93 = 1 AND LASTTRANS IS NULL) OR (LASTTRANS = $94)) " +
+                "AND (($95 = 1 AND CARD IS NULL) OR (CARD = $96)) " +
+                "AND (($97 = 1 AND DISCOUNT IS NULL) OR (DISCOUNT = $98)) " +
+                "AND (($99 = 1 AND CATAGORY IS NULL) OR (CATAGORY = $100)) AND (ACCOUNT = $101) " +
+                "AND (($102 = 1 AND COMMENT IS NULL) OR (COMMENT = $103)) " +
+                "AND (($104 = 1 AND GANDL IS NULL) OR (GANDL = $105)) " +
+                "AND (($106 = 1 AND BACCT IS NULL) OR (BACCT = $107)) " +
+                "AND (($108 = 1 AND LASTTRAN IS NULL) OR (LASTTRAN = $109)) " +
+                "AND (($110 = 1 AND SPENT IS NULL) OR (SPENT = $111)) " +
+                "AND (($112 = 1 AND ITEMS IS NULL) OR (ITEMS = $113)) " +
+                "AND (($114 = 1 AND TICKETS IS NULL) OR (TICKETS = $115)) " +
+                "AND (($116 = 1 AND LARGEST IS NULL) OR (LARGEST = $117)) " +
+                "AND (($118 = 1 AND TEST IS NULL) OR (TEST = $119)) AND (CLHOTEL = $120) " +
+                "AND (($121 = 1 AND DCLASS IS NULL) OR (DCLASS = $122)) " +
+                "AND (($123 = 1 AND BDATE IS NULL) OR (BDATE = $124)) AND (TAX = $125) " +
+                "AND (($126 = 1 AND AROFF IS NULL) OR (AROFF = $127)) " +
+                "AND (($128 = 1 AND DUE IS NULL) OR (DUE = $129)) " +
+                "AND (($130 = 1 AND LASTPAY IS NULL) OR (LASTPAY = $131)) " +
+                "AND (($132 = 1 AND PAYAMT IS NULL) OR (PAYAMT = $133)) AND (WHOLESALE = $134) " +
+                "AND (($135 = 1 AND PRIMEKEY IS NULL) OR (PRIMEKEY = $136)) " +
+                "AND (($137 = 1 AND Z IS NULL) OR (Z = $138)) " +
+                "AND (($139 = 1 AND YTDTOTAL IS NULL) OR (YTDTOTAL = $140)) " +
+                "AND (($141 = 1 AND YTDTICKETS IS NULL) OR (YTDTICKETS = $142)) " +
+                "AND (($143 = 1 AND STORE IS NULL) OR (STORE = $144)) AND (ID = $145) " +
+                "AND (($146 = 1 AND ISACTIVE IS NULL) OR (ISACTIVE = $147)) " +
+                "AND (($148 = 1 AND LOYALTY IS NULL) OR (LOYALTY = $149)) " +
+                "AND (($150 = 1 AND VIP IS NULL) OR (VIP = $151)) " +
+                "AND (($152 = 1 AND PRICELEVEL IS NULL) OR (PRICELEVEL = $153)) " +
+                "AND (($154 = 1 AND DEPOSIT IS NULL) OR (DEPOSIT = $155)))";
+            for (int i = 0; (i < 156); i = (i + 1)) {
+                this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter());
+            }
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
